@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
@@ -8,10 +9,13 @@ namespace BeautifulTimeDateUi.Tests
 {
     public class Form1Tests
     {
-        // A second may turn between reading the clock and the form reading it: either side passes.
+        // The form read the clock at some moment between before and after: any second in it passes.
         private static void AssertClock(string format, DateTime before, DateTime after, string actual)
         {
-            Assert.Contains(actual, new[] { before.ToString(format), after.ToString(format) });
+            var seen = new List<string> { after.ToString(format) };
+            for (var moment = before; moment < after; moment = moment.AddSeconds(1))
+                seen.Add(moment.ToString(format));
+            Assert.Contains(actual, seen);
         }
 
         [Fact]
