@@ -41,6 +41,7 @@ namespace BeautifulTimeDateUi
         {
             var timer = new System.Timers.Timer { Interval = 1000 };
             timer.Elapsed += Timer_Elapsed;
+            Disposed += (o, args) => timer.Dispose();
             timer.Start();
         }
 
@@ -51,7 +52,7 @@ namespace BeautifulTimeDateUi
             Secound.Invoke((MethodInvoker) (() => Secound.Text = DateTime.Now.ToString("ss")));
             HourMinute.Invoke((MethodInvoker) (() => HourMinute.Text = DateTime.Now.ToString("hh:mm tt")));
             Day.Invoke((MethodInvoker)(() => Day.Text = DateTime.Now.ToString("dddd")));
-            Date.Invoke((MethodInvoker)(() => Date.Text = DateTime.Now.ToString("dd/M/yyyy")));
+            Date.Invoke((MethodInvoker)(() => Date.Text = DateTime.Now.ToString("M/dd/yyyy")));
         }
 
         private void Day_TextChanged(object sender, EventArgs e)

@@ -54,7 +54,7 @@ namespace BeautifulTimeDateUi.Tests
                 AssertClock("ss", before, after, form.Controls["Secound"].Text);
                 AssertClock("hh:mm tt", before, after, form.Controls["HourMinute"].Text);
                 AssertClock("dddd", before, after, form.Controls["Day"].Text);
-                AssertClock("dd/M/yyyy", before, after, form.Controls["Date"].Text);
+                AssertClock("M/dd/yyyy", before, after, form.Controls["Date"].Text);
             }
         }
 
