@@ -41,7 +41,7 @@ namespace BeautifulTimeDateUi
         {
             var timer = new System.Timers.Timer { Interval = 1000 };
             timer.Elapsed += Timer_Elapsed;
-            Disposed += (o, args) => timer.Dispose();
+            components.Add(timer);
             timer.Start();
         }
 
