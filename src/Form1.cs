@@ -8,8 +8,7 @@ namespace BeautifulTimeDateUi
         public Form1()
         {
             InitializeComponent();
-            var now = MD.PersianDateTime.PersianDateTime.Now;
-            PersianDate.Text = now.ToShortDate1String();
+            PersianDate.Text = MD.PersianDateTime.PersianDateTime.Now.ToShortDate1String();
             try
             {
                 Secound.Text = DateTime.Now.ToString("ss");
